@@ -4,6 +4,7 @@ using System.Threading;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using norrenix.Skin.Controls;
+using norrenix.屏幕键盘.Properties;
 
 namespace norrenix.屏幕键盘 {
     public partial class Form屏幕键盘1 : Form {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ShellLib;
 using norrenix.Skin.Controls;
+using norrenix.屏幕键盘.Properties;
 namespace norrenix.屏幕键盘
 {
     public partial class Form屏幕键盘2 : ApplicationDesktopToolbar
@@ -67,9 +68,9 @@ namespace norrenix.屏幕键盘
 
         public event ModeSwitchClick OnModeSwitchClick
         {
-            // Handlers are kept in the field a, which the dock/float button invokes.
-            add { this.a += value; }
-            remove { this.a -= value; }
+            // Handlers are kept in the field modeSwitchClick, which the dock/float button invokes.
+            add { this.modeSwitchClick += value; }
+            remove { this.modeSwitchClick -= value; }
         }
         private void buttonExRotor1DockFloat_Click(object sender, EventArgs e)
         {
@@ -78,7 +79,7 @@ namespace norrenix.屏幕键盘
             ReleaseShiftCtrlAlt();
             Properties.Settings.Default.WindowWidth2 = this.Width;
             Properties.Settings.Default.Save();
-            this.a(sender, e);
+            this.modeSwitchClick(sender, e);
         }
 
         private void buttonExRotor1NoAutoClick_Click(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ShellLib;
 using norrenix.Skin.Controls;
 using norrenix.屏幕键盘.Properties;
-using norrenix.屏幕键盘.UserControl;
 
 namespace norrenix.屏幕键盘
 {

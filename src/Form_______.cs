@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.Win32.SafeHandles;
 using ShellLib;
 using System.Drawing.Imaging;
-using Net.CyClone.SkinFramework;
 
 namespace norrenix.屏幕键盘
 {

@@ -17,7 +17,7 @@ namespace norrenix.屏幕键盘
     /// 虚拟键编码中，字母 A-Z 与数字 0-9 各自按顺序连续，0-9 的起始位置是0x30
     /// </remarks>
     [StructLayout(LayoutKind.Sequential)]
-    internal struct KEYBDINPUT
+    internal struct KeyboardInput
     {
         /// <summary>
         /// Field order and sizes must match the native struct. IntPtr makes the struct size follow

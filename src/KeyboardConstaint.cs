@@ -117,6 +117,8 @@ namespace norrenix.屏幕键盘
         internal static readonly short VK_NUMPAD8 = 104;            // 小键盘 ( 8 )
         internal static readonly short VK_NUMPAD9 = 105;            // 小键盘 ( 9 )
 
+        internal static readonly int INPUT_KEYBOARD = INPUT.KEYBOARD;
+
         // dwFlags参数指定是按下键还是释放键.这个参数可以为以下值之一:
         internal static readonly short KEYEVENTF_EXTENDEDKEY = 0x0001;
         /// <summary>

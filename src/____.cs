@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using norrenix.屏幕键盘.Properties;
 
 namespace norrenix.屏幕键盘
 {
