@@ -269,8 +269,9 @@ namespace norrenix.屏幕键盘
         private void Form屏幕键盘2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing the window goes through the exit button, so the width is saved on every
-            // close path.
-            this.buttonEx1Exit.PerformClick();
+            // close path; the close that Application.Exit itself raises is not routed again.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                this.buttonEx1Exit.PerformClick();
         }
 
         private void timer1DockLeft_Tick(object sender, EventArgs e)

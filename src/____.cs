@@ -442,11 +442,12 @@ namespace norrenix.屏幕键盘
 
         /// <summary>
         /// Closing is routed through the exit button so the window geometry is saved, just as with
-        /// an explicit exit.
+        /// an explicit exit. The close that Application.Exit itself raises is not routed again.
         /// </summary>
         private void Form屏幕键盘1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.buttonEx1Exit.PerformClick();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                this.buttonEx1Exit.PerformClick();
         }
 
         /// <summary>
