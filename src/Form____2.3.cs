@@ -887,7 +887,7 @@ namespace norrenix.屏幕键盘
             this.but右斜线.ReleasedBkColor = Color.LimeGreen;
             this.but右斜线.Size = new Size(43, 44);
             this.but右斜线.TabIndex = 11;
-            this.but右斜线.Text = "\\";
+            this.but右斜线.Text = "/";
             this.but右斜线.VKCode = 0;
             this.but右斜线.Click += new EventHandler(this.ButtonOnClick);
             // 
@@ -1224,7 +1224,7 @@ namespace norrenix.屏幕键盘
             this.but左斜线.ReleasedBkColor = Color.LimeGreen;
             this.but左斜线.Size = new Size(41, 44);
             this.but左斜线.TabIndex = 11;
-            this.but左斜线.Text = "/";
+            this.but左斜线.Text = "\\";
             this.but左斜线.VKCode = 0;
             this.but左斜线.Click += new EventHandler(this.ButtonOnClick);
             // 

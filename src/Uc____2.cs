@@ -704,7 +704,7 @@ namespace norrenix.屏幕键盘
             this.but右斜线.ReleasedBkColor = Color.LimeGreen;
             this.but右斜线.Size = new Size(38, 44);
             this.but右斜线.TabIndex = 27;
-            this.but右斜线.Text = "\\";
+            this.but右斜线.Text = "/";
             this.but右斜线.VKCode = 0;
             this.but右斜线.Click += new EventHandler(this.ButtonOnClick);
 
@@ -1103,7 +1103,7 @@ namespace norrenix.屏幕键盘
             this.but左斜线.ReleasedBkColor = Color.LimeGreen;
             this.but左斜线.Size = new Size(38, 44);
             this.but左斜线.TabIndex = 51;
-            this.but左斜线.Text = "/";
+            this.but左斜线.Text = "\\";
             this.but左斜线.VKCode = 0;
             this.but左斜线.Click += new EventHandler(this.ButtonOnClick);
 
