@@ -140,6 +140,8 @@ namespace norrenix.屏幕键盘 {
                 // restored height is only assigned below.
                 oldy = Screen.GetWorkingArea(this).Height - 70 - this.Height;
             }
+            // Manual, or the window manager's default place would replace the restored one.
+            this.StartPosition = FormStartPosition.Manual;
             this.Width = oldw;
             this.Height = oldh;
             this.Left = oldx;
@@ -452,9 +454,9 @@ namespace norrenix.屏幕键盘 {
                     this.but0.VKCode = KeyboardConstaint.VK_0;
                     this.but减号.VKCode = KeyboardConstaint.VK_OEM_MINUS;
                     this.but等于.VKCode = KeyboardConstaint.VK_OEM_PLUS;
-                    // Back in digit mode, the labels follow CapsLock only. The codes stay the
+                    // Back in digit mode, the labels follow Shift only. The codes stay the
                     // plain digit, minus and equals codes.
-                    if (this.butCapsLock.Pressed) {//如果f1-f12/0-9切换键的状态，又改变了capslock状态，检查此时capslock的状态
+                    if (this.butShift.Pressed) {//如果f1-f12/0-9切换键的状态，又改变了shift状态，检查此时shift的状态
                         this.but1.Text = "!";
                         this.but2.Text = "@";
                         this.but3.Text = "#";
