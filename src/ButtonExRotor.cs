@@ -208,7 +208,7 @@ namespace norrenix.Skin.Controls
 
         /// <summary>
         /// Scales the font so that the text takes at most four fifths of the width and half the
-        /// height.
+        /// height, measured at a fixed reference size.
         /// </summary>
         private void ZoomText()
         {
@@ -216,8 +216,12 @@ namespace norrenix.Skin.Controls
             {
                 return;
             }
-            Size text = TextRenderer.MeasureText(Text, Font);
-            float size = Font.Size * Math.Min(Width * 0.8f / text.Width, Height * 0.5f / text.Height);
+            float size;
+            using (Font reference = new Font(Font.FontFamily, 10, Font.Style, Font.Unit))
+            {
+                Size text = TextRenderer.MeasureText(Text, reference, Size.Empty, TextFormatFlags.NoPadding);
+                size = 10 * Math.Min(Width * 0.8f / text.Width, Height * 0.5f / text.Height);
+            }
             if (size >= 1 && Math.Abs(size - Font.Size) >= 0.5f)
             {
                 Font = new Font(Font.FontFamily, size, Font.Style, Font.Unit);
