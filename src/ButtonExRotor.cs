@@ -139,7 +139,7 @@ namespace norrenix.Skin.Controls
                 toolTipText = value ?? "";
                 if (toolTip == null && toolTipText.Length > 0)
                 {
-                    toolTip = new ToolTip();
+                    toolTip = new ToolTip { ShowAlways = true };
                 }
                 if (toolTip != null)
                 {
