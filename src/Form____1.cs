@@ -239,6 +239,7 @@ namespace norrenix.屏幕键盘 {
             this.but空格.VKCode = KeyboardConstaint.VK_SPACE;
             this.butEnter.VKCode = KeyboardConstaint.VK_RETURN;
             this.butCapsLock.VKCode = KeyboardConstaint.VK_CAPITAL;
+            this.butInsert.VKCode = KeyboardConstaint.VK_INSERT;
             this.butPrintScreen.VKCode = KeyboardConstaint.VK_SNAPSHOT;
             this.butHome.VKCode = KeyboardConstaint.VK_HOME;
             this.butPageUp.VKCode = KeyboardConstaint.VK_PRIOR;

@@ -252,6 +252,7 @@ namespace norrenix.屏幕键盘
             butCapsLock.VKCode = KeyboardConstaint.VK_CAPITAL;
 
             butPrintScreen.VKCode = KeyboardConstaint.VK_SNAPSHOT;
+            butInsert.VKCode = KeyboardConstaint.VK_INSERT;
             butHome.VKCode = KeyboardConstaint.VK_HOME;
             butPageUp.VKCode = KeyboardConstaint.VK_PRIOR;
 

@@ -37,7 +37,8 @@ namespace ScreenKeyboard.Tests
                 kb.Click("butq");
                 kb.Click("but右斜线");
                 kb.Click("but左斜线");
-                Assert.Equal(new[] { "down 81", "up 81", "down 191", "up 191", "down 220", "up 220" }, Keyboard.Sent());
+                kb.Click("butInsert");
+                Assert.Equal(new[] { "down 81", "up 81", "down 191", "up 191", "down 220", "up 220", "down 45", "up 45" }, Keyboard.Sent());
                 Assert.Equal("/", kb.Key("but右斜线").Text);
                 Assert.Equal("\\", kb.Key("but左斜线").Text);
             }
