@@ -136,9 +136,8 @@ namespace norrenix.屏幕键盘 {
                 oldx = 10;
             }
             if (oldy <= 0 || (oldy >= Screen.GetWorkingArea(this).Height)) {//初始化y坐标在左下角位置
-                // This uses the form's current Height from InitializeComponent, because the
-                // restored height is only assigned below.
-                oldy = Screen.GetWorkingArea(this).Height - 70 - this.Height;
+                // The restored height, so that the bottom stays 70 pixels above the working area's.
+                oldy = Screen.GetWorkingArea(this).Height - 70 - oldh;
             }
             // Manual, or the window manager's default place would replace the restored one.
             this.StartPosition = FormStartPosition.Manual;
@@ -239,8 +238,8 @@ namespace norrenix.屏幕键盘 {
             this.but空格.VKCode = KeyboardConstaint.VK_SPACE;
             this.butEnter.VKCode = KeyboardConstaint.VK_RETURN;
             this.butCapsLock.VKCode = KeyboardConstaint.VK_CAPITAL;
-            this.butInsert.VKCode = KeyboardConstaint.VK_INSERT;
             this.butPrintScreen.VKCode = KeyboardConstaint.VK_SNAPSHOT;
+            this.butInsert.VKCode = KeyboardConstaint.VK_INSERT;
             this.butHome.VKCode = KeyboardConstaint.VK_HOME;
             this.butPageUp.VKCode = KeyboardConstaint.VK_PRIOR;
             this.butDelete.VKCode = KeyboardConstaint.VK_DELETE;
