@@ -52,9 +52,8 @@ namespace norrenix.屏幕键盘
                 byte[] arrKeyStates = new byte[256];
                 NativeMethods.GetKeyboardState(arrKeyStates);
                 // GetKeyboardState fills one byte per virtual key. For a toggle key, the low bit
-                // is the on state and the high bit means held down. A value of exactly 1 therefore
-                // means toggled on and not held at this moment.
-                return arrKeyStates[(int)KeyboardConstaint.VK_CAPITAL] == 1;
+                // is the on state and the high bit means held down, so only the low bit is read.
+                return (arrKeyStates[(int)KeyboardConstaint.VK_CAPITAL] & 0x01) == 0x01;
             }
         }
 

@@ -646,7 +646,7 @@ namespace norrenix.屏幕键盘
                     but4.Text = "$";
                     but5.Text = "%";
                     but6.Text = "^";
-                    but7.Text = "&";
+                    but7.Text = "&&";
                     but8.Text = "*";
                     but9.Text = "(";
                     but0.Text = ")";

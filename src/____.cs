@@ -101,7 +101,7 @@ namespace norrenix.屏幕键盘
                     this.but4.Text = "$";
                     this.but5.Text = "%";
                     this.but6.Text = "^";
-                    this.but7.Text = "&";
+                    this.but7.Text = "&&";
                     this.but8.Text = "*";
                     this.but9.Text = "(";
                     this.but0.Text = ")";
@@ -200,8 +200,8 @@ namespace norrenix.屏幕键盘
         #endregion
 
         /// <summary>
-        /// Reads the calling thread's keyboard state. The result is true only when the Caps Lock
-        /// byte is exactly 0x01, meaning it is toggled on and not currently held down.
+        /// Reads the calling thread's keyboard state. The result is true when the Caps Lock byte's
+        /// low bit, its toggle, is set, whether or not the key is held down.
         /// </summary>
         public static bool CapsLockStatus
         {
@@ -209,7 +209,7 @@ namespace norrenix.屏幕键盘
             {
                 byte[] bs = new byte[256];
                 NativeMethods.GetKeyboardState(bs);
-                return bs[KeyboardConstaint.VK_CAPITAL] == 0x01;
+                return (bs[KeyboardConstaint.VK_CAPITAL] & 0x01) == 0x01;
             }
         }
 
