@@ -23,8 +23,8 @@ namespace norrenix.屏幕键盘
         public FormMain()
         {
             InitializeComponent();
-            this.Form屏幕键盘1.OnModeSwitchClick += new norrenix.屏幕键盘.Form屏幕键盘1.ModeSwitchClick(uc屏幕键盘1_OnModeSwitchClick);
-            this.Form屏幕键盘2.OnModeSwitchClick += new norrenix.屏幕键盘.Form屏幕键盘2.ModeSwitchClick(uc屏幕键盘2_OnModeSwitchClick);
+            this.Form屏幕键盘1.OnModeSwitchClick += new norrenix.屏幕键盘.Form屏幕键盘1.ModeSwitchClick(Form屏幕键盘1_OnModeSwitchClick);
+            this.Form屏幕键盘2.OnModeSwitchClick += new norrenix.屏幕键盘.Form屏幕键盘2.ModeSwitchClick(Form屏幕键盘2_OnModeSwitchClick);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace norrenix.屏幕键盘
             }
         }
 
-        void uc屏幕键盘1_OnModeSwitchClick(object sender, EventArgs args)
+        void Form屏幕键盘1_OnModeSwitchClick(object sender, EventArgs args)
         {
             // Saved before loadKeyboard so the choice outlives a restart; keyboard 1 always asks
             // for docked mode.
@@ -57,7 +57,7 @@ namespace norrenix.屏幕键盘
             loadKeyboard();
         }
 
-        void uc屏幕键盘2_OnModeSwitchClick(object sender, EventArgs args)
+        void Form屏幕键盘2_OnModeSwitchClick(object sender, EventArgs args)
         {
             Settings.Default.DockMode = false;
             Settings.Default.Save();

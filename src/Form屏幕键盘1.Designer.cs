@@ -1740,7 +1740,7 @@ namespace norrenix.屏幕键盘
             this.Text = "selvaRa.ScreenKeyboard";
             this.TopMost = true;
             this.FormClosing += new FormClosingEventHandler(this.Form屏幕键盘1_FormClosing);
-            this.Load += new EventHandler(this.Uc屏幕键盘2_Load);
+            this.Load += new EventHandler(this.Form屏幕键盘1_Load);
             this.VisibleChanged += new EventHandler(this.Form屏幕键盘1_VisibleChanged);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -232,8 +232,8 @@ namespace norrenix.屏幕键盘
 
         public event ModeSwitchClick OnModeSwitchClick
         {
-            add { b += value; }
-            remove { b -= value; }
+            add { modeSwitchClick += value; }
+            remove { modeSwitchClick -= value; }
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace norrenix.屏幕键盘
             屏幕键盘.Properties.Settings.Default.WindowLocationY1 = this.Top;
             屏幕键盘.Properties.Settings.Default.Save();
 
-            b(sender, e);
+            modeSwitchClick(sender, e);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using norrenix.屏幕键盘.Properties;
 namespace norrenix.屏幕键盘 {
     public partial class Form屏幕键盘1 : Form {
         #region 定义变量
-        private ModeSwitchClick b;
+        private ModeSwitchClick modeSwitchClick;
 
         public const int GWL_EXSTYLE = -20;
         public const int WS_EX_NOACTIVATE = 0x08000000;    //窗口属性NoActive
@@ -156,7 +156,7 @@ namespace norrenix.屏幕键盘 {
             SetWindowLong(hwnd, GWL_EXSTYLE, GetWindowLong(hwnd, GWL_EXSTYLE) | WS_EX_NOACTIVATE);
         }
 
-        private void Uc屏幕键盘2_Load(object sender, EventArgs e) {
+        private void Form屏幕键盘1_Load(object sender, EventArgs e) {
             // The window handle exists by Load, so the no-activate style is applied before the
             // user can click any key.
             SET_NOACTIVE_FORM(this.Handle);

@@ -1883,7 +1883,7 @@ namespace norrenix.屏幕键盘
             // 
             this.timer1TopMost.Enabled = true;
             this.timer1TopMost.Interval = 10000;
-            this.timer1TopMost.Tick += new EventHandler(this.timer1TopMost_Tick_1);
+            this.timer1TopMost.Tick += new EventHandler(this.timer1TopMost_Tick);
             // 
             // timer1DockLeft
             // 
@@ -1902,7 +1902,7 @@ namespace norrenix.屏幕键盘
             this.Text = "7Ralvalin.ScreenKeyboard";
             this.TopMost = true;
             this.FormClosing += new FormClosingEventHandler(this.Form屏幕键盘2_FormClosing);
-            this.Load += new EventHandler(this.Uc屏幕键盘2_Load);
+            this.Load += new EventHandler(this.Form屏幕键盘2_Load);
             this.VisibleChanged += new EventHandler(this.Form屏幕键盘2_VisibleChanged);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -240,7 +240,7 @@ namespace norrenix.屏幕键盘
             }
         }
 
-        private void timer1TopMost_Tick_1(object sender, EventArgs e)
+        private void timer1TopMost_Tick(object sender, EventArgs e)
         {
             if (this.Visible)
             {

@@ -123,10 +123,10 @@ namespace norrenix.屏幕键盘
 
             // These are the bounds of the screen that holds this form. The default size is derived
             // from that screen's width.
-            Rectangle primary_screen = Screen.GetBounds(this);
+            Rectangle screenBounds = Screen.GetBounds(this);
             // The default width is a quarter of the screen width, and the height below is a third
             // of that. For example, a 1920-pixel-wide screen gives 480 × 160.
-            width = (int)(primary_screen.Width / 4.0);
+            width = (int)(screenBounds.Width / 4.0);
             var setWidth = Settings.Default.WindowWidth2;
             // A saved size is used only if it is above 10 and smaller than the working area.
             // Otherwise, for example with an unset 0 or a size from a larger monitor, the derived
@@ -138,7 +138,7 @@ namespace norrenix.屏幕键盘
             this.Width = width;
 
 
-            height = (int)((primary_screen.Width / 4.0) / 3.0);
+            height = (int)((screenBounds.Width / 4.0) / 3.0);
             var setHeight = Settings.Default.WindowHeight2;
             if (setHeight > 10 && setHeight < Screen.GetWorkingArea(this).Height)
             {
@@ -156,7 +156,7 @@ namespace norrenix.屏幕键盘
             SetWindowLong(hwnd, GWL_EXSTYLE, GetWindowLong(hwnd, GWL_EXSTYLE) | WS_EX_NOACTIVATE);//这行是关键
         }
 
-        private void Uc屏幕键盘2_Load(object sender, EventArgs e)
+        private void Form屏幕键盘2_Load(object sender, EventArgs e)
         {
             // This runs in Load rather than the constructor because Handle is guaranteed to exist
             // here.
