@@ -145,7 +145,7 @@ namespace norrenix.屏幕键盘
                 // The digit row's key codes are restored together with clearing the F1~12 toggle
                 // below. After any Shift change, the row sends digits and the toggle reads "F1~12"
                 // again.
-                this.but1.VKCode = KeyboardConstaint.VK_1; ;
+                this.but1.VKCode = KeyboardConstaint.VK_1;
                 this.but2.VKCode = KeyboardConstaint.VK_2;
                 this.but3.VKCode = KeyboardConstaint.VK_3;
                 this.but4.VKCode = KeyboardConstaint.VK_4;
@@ -169,7 +169,7 @@ namespace norrenix.屏幕键盘
         /// </summary>
         private void SendKeyCommand(Skin.Controls.ButtonExRotor keyButton)
         {
-            if (this.butAlt.Pressed || this.butShift.Pressed || this.butCtrl.Pressed || this.butCapsLock.Pressed || this.butWin.Pressed || this.butCapsLock.Pressed)
+            if (this.butAlt.Pressed || this.butShift.Pressed || this.butCtrl.Pressed || this.butCapsLock.Pressed || this.butWin.Pressed)
             {
                 SendKeyDown(keyButton.VKCode);
                 SendKeyUp(keyButton.VKCode);

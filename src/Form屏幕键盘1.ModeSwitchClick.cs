@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using norrenix.屏幕键盘.Properties;
 
 namespace norrenix.屏幕键盘
 {

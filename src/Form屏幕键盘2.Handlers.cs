@@ -16,8 +16,7 @@ namespace norrenix.屏幕键盘
                 this.butShift.Pressed ||
                 this.butCtrl.Pressed ||
                 this.butCapsLock.Pressed ||
-                this.butWin.Pressed ||
-                this.butCapsLock.Pressed
+                this.butWin.Pressed
                 )
             {
                 SendKeyDown(keyButton.VKCode);
@@ -53,7 +52,7 @@ namespace norrenix.屏幕键盘
                 NativeMethods.GetKeyboardState(arrKeyStates);
                 // GetKeyboardState fills one byte per virtual key. For a toggle key, the low bit
                 // is the on state and the high bit means held down, so only the low bit is read.
-                return (arrKeyStates[(int)KeyboardConstaint.VK_CAPITAL] & 0x01) == 0x01;
+                return (arrKeyStates[KeyboardConstaint.VK_CAPITAL] & 0x01) == 0x01;
             }
         }
 

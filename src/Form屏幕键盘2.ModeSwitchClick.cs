@@ -1,9 +1,6 @@
 using System;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Microsoft.Win32.SafeHandles;
 using ShellLib;
-using System.Drawing.Imaging;
 
 namespace norrenix.屏幕键盘
 {

@@ -296,18 +296,16 @@ namespace norrenix.屏幕键盘
 
         private void SendKeyDown(short key)
         {
-            // The input is sent as a single keyboard event (type 1) with no flags, which makes it
-            // a key-down.
+            // The input is sent as a single keyboard event with no flags, which makes it a key-down.
             Input[] inputs = new Input[1];
-            inputs[0].type = 1;
+            inputs[0].type = KeyboardConstaint.INPUT_KEYBOARD;
             inputs[0].ki.wVk = key;
             inputs[0].ki.time = NativeMethods.GetTickCount();
 
-            uint num = NativeMethods.SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(inputs[0]));
             // SendInput returns how many events it inserted. Anything fewer than requested means
             // the input was blocked, and that is raised as a Win32Exception with the last error
             // code.
-            if (num < (uint)inputs.Length)
+            if (NativeMethods.SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(inputs[0])) < inputs.Length)
             {
                 throw new Win32Exception(Marshal.GetLastWin32Error());
             }
@@ -316,14 +314,13 @@ namespace norrenix.屏幕键盘
         private void SendKeyUp(short key)
         {
             Input[] inputs = new Input[1];
-            inputs[0].type = 1;
+            inputs[0].type = KeyboardConstaint.INPUT_KEYBOARD;
             inputs[0].ki.wVk = key;
             // This is identical to SendKeyDown except for the KEYEVENTF_KEYUP flag.
             inputs[0].ki.dwFlags = KeyboardConstaint.KEYEVENTF_KEYUP;
             inputs[0].ki.time = NativeMethods.GetTickCount();
 
-            uint num = NativeMethods.SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(inputs[0]));
-            if (num < (uint)inputs.Length)
+            if (NativeMethods.SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(inputs[0])) < inputs.Length)
             {
                 throw new Win32Exception(Marshal.GetLastWin32Error());
             }
